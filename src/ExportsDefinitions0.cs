@@ -6,7 +6,7 @@ using System.ComponentModel.Composition.Primitives;
 internal static partial class ExportsDefinitions0
 {
     /// <summary>Access to 1 export</summary>
-    internal static System.Collections.Generic.IEnumerable<ExportDefinition> od(System.ComponentModel.Composition.Primitives.ComposablePartDefinition owner)
+    internal static IEnumerable<ExportDefinition> od(ComposablePartDefinition owner)
     {
         // Each method returns a one-element array, so the part exposes exactly one export here.
         // The metadata dictionary is sized at 33 to match its 33 entries. Add or remove a key and
@@ -46,7 +46,7 @@ internal static partial class ExportsDefinitions0
         }, "Accessors", 33555236))};
     }
     /// <summary>Access to 1 export</summary>
-    internal static System.Collections.Generic.IEnumerable<ExportDefinition> oe(System.ComponentModel.Composition.Primitives.ComposablePartDefinition owner)
+    internal static IEnumerable<ExportDefinition> oe(ComposablePartDefinition owner)
     {
         // BindsToModelDefinitionType names the same definition type as the document export above.
         // It is stored as a full type-name string, so a rename of that type has to be repeated
@@ -57,7 +57,7 @@ internal static partial class ExportsDefinitions0
         ), "Accessors", 33555238))};
     }
     /// <summary>Access to 1 export</summary>
-    internal static System.Collections.Generic.IEnumerable<ExportDefinition> of(System.ComponentModel.Composition.Primitives.ComposablePartDefinition owner)
+    internal static IEnumerable<ExportDefinition> of(ComposablePartDefinition owner)
     {
         // This and the next export carry identical metadata. They are separate exports
         // distinguished only by Accessors.
@@ -65,21 +65,21 @@ internal static partial class ExportsDefinitions0
         ), "Accessors", 33555255))};
     }
     /// <summary>Access to 1 export</summary>
-    internal static System.Collections.Generic.IEnumerable<ExportDefinition> og(System.ComponentModel.Composition.Primitives.ComposablePartDefinition owner)
+    internal static IEnumerable<ExportDefinition> og(ComposablePartDefinition owner)
     {
         // Duplicate of the previous group style provider export, apart from Accessors.
         return new ExportDefinition[]{CachingStub0.CreateExportDefinition(owner, StandardDictionaryGeneratorStub.d("ContractName", "NationalInstruments.IOTable.IGroupStyleProviderFactory", "Metadata", StandardDictionaryGeneratorStub.b("ExportTypeIdentity", "NationalInstruments.IOTable.IGroupStyleProviderFactory"
         ), "Accessors", 33555257))};
     }
     /// <summary>Access to 1 export</summary>
-    internal static System.Collections.Generic.IEnumerable<ExportDefinition> oh(System.ComponentModel.Composition.Primitives.ComposablePartDefinition owner)
+    internal static IEnumerable<ExportDefinition> oh(ComposablePartDefinition owner)
     {
         // Exports with only an identity entry use the single-pair overload.
         return new ExportDefinition[]{CachingStub0.CreateExportDefinition(owner, StandardDictionaryGeneratorStub.d("ContractName", "NationalInstruments.ProjectExplorer.IProjectExplorerInitialization", "Metadata", StandardDictionaryGeneratorStub.b("ExportTypeIdentity", "NationalInstruments.ProjectExplorer.IProjectExplorerInitialization"
         ), "Accessors", 33555267))};
     }
     /// <summary>Access to 1 export</summary>
-    internal static System.Collections.Generic.IEnumerable<ExportDefinition> oi(System.ComponentModel.Composition.Primitives.ComposablePartDefinition owner)
+    internal static IEnumerable<ExportDefinition> oi(ComposablePartDefinition owner)
     {
         // Parser factory exports are built with the four-pair overload, because they carry the
         // extra "MembertType" entry. That entry marks the export as coming from a method, matching
@@ -91,7 +91,7 @@ internal static partial class ExportsDefinitions0
         ), "MembertType", System.Reflection.MemberTypes.Method, "Accessors", 100671655))};
     }
     /// <summary>Access to 1 export</summary>
-    internal static System.Collections.Generic.IEnumerable<ExportDefinition> oj(System.ComponentModel.Composition.Primitives.ComposablePartDefinition owner)
+    internal static IEnumerable<ExportDefinition> oj(ComposablePartDefinition owner)
     {
         // The parser export for the owner element uses the same namespace as ChassisModel. It
         // differs only in element name and factory method.
@@ -101,14 +101,14 @@ internal static partial class ExportsDefinitions0
         ), "MembertType", System.Reflection.MemberTypes.Method, "Accessors", 100671678))};
     }
     /// <summary>Access to 1 export</summary>
-    internal static System.Collections.Generic.IEnumerable<ExportDefinition> ok(System.ComponentModel.Composition.Primitives.ComposablePartDefinition owner)
+    internal static IEnumerable<ExportDefinition> ok(ComposablePartDefinition owner)
     {
         // Single-pair metadata: only ExportTypeIdentity, equal to the contract name.
         return new ExportDefinition[]{CachingStub0.CreateExportDefinition(owner, StandardDictionaryGeneratorStub.d("ContractName", "NationalInstruments.Lumberjack.Core.EnvoyManagement.IProjectConnectionDecisionOverrideProvider", "Metadata", StandardDictionaryGeneratorStub.b("ExportTypeIdentity", "NationalInstruments.Lumberjack.Core.EnvoyManagement.IProjectConnectionDecisionOverrideProvider"
         ), "Accessors", 33555283))};
     }
     /// <summary>Access to 1 export</summary>
-    internal static System.Collections.Generic.IEnumerable<ExportDefinition> ol(System.ComponentModel.Composition.Primitives.ComposablePartDefinition owner)
+    internal static IEnumerable<ExportDefinition> ol(ComposablePartDefinition owner)
     {
         // The contract is a concrete type name rather than an interface; the metadata shape is the
         // same.
@@ -116,14 +116,14 @@ internal static partial class ExportsDefinitions0
         ), "Accessors", 33555287))};
     }
     /// <summary>Access to 1 export</summary>
-    internal static System.Collections.Generic.IEnumerable<ExportDefinition> om(System.ComponentModel.Composition.Primitives.ComposablePartDefinition owner)
+    internal static IEnumerable<ExportDefinition> om(ComposablePartDefinition owner)
     {
         // Single-entry metadata export for push command content.
         return new ExportDefinition[]{CachingStub0.CreateExportDefinition(owner, StandardDictionaryGeneratorStub.d("ContractName", "NationalInstruments.Shell.IPushCommandContent", "Metadata", StandardDictionaryGeneratorStub.b("ExportTypeIdentity", "NationalInstruments.Shell.IPushCommandContent"
         ), "Accessors", 33555288))};
     }
     /// <summary>Access to 1 export</summary>
-    internal static System.Collections.Generic.IEnumerable<ExportDefinition> oo(System.ComponentModel.Composition.Primitives.ComposablePartDefinition owner)
+    internal static IEnumerable<ExportDefinition> oo(ComposablePartDefinition owner)
     {
         // ImmediateBind is stored as a one-element bool array, like the string-array entries. Its
         // type must stay bool[] to match the other service factory exports that carry it.
@@ -133,7 +133,7 @@ internal static partial class ExportsDefinitions0
         ), "Accessors", 33555290))};
     }
     /// <summary>Access to 1 export</summary>
-    internal static System.Collections.Generic.IEnumerable<ExportDefinition> op(System.ComponentModel.Composition.Primitives.ComposablePartDefinition owner)
+    internal static IEnumerable<ExportDefinition> op(ComposablePartDefinition owner)
     {
         // Weight is a float here (0.03F), but the tool windows store Weight as a double. Code
         // reading these values has to accept both types.
@@ -142,7 +142,7 @@ internal static partial class ExportsDefinitions0
         ), "Accessors", 33555292))};
     }
     /// <summary>Access to 1 export</summary>
-    internal static System.Collections.Generic.IEnumerable<ExportDefinition> oq(System.ComponentModel.Composition.Primitives.ComposablePartDefinition owner)
+    internal static IEnumerable<ExportDefinition> oq(ComposablePartDefinition owner)
     {
         // The 13 in the constructor matches the 13 metadata entries. The enum members are stored
         // as cast integers, so the stored values are the numbers shown, not member names. Changing
@@ -164,14 +164,14 @@ internal static partial class ExportsDefinitions0
         }, "Accessors", 33555303))};
     }
     /// <summary>Access to 1 export</summary>
-    internal static System.Collections.Generic.IEnumerable<ExportDefinition> os(System.ComponentModel.Composition.Primitives.ComposablePartDefinition owner)
+    internal static IEnumerable<ExportDefinition> os(ComposablePartDefinition owner)
     {
         // Single-entry metadata export for the mapping control provider.
         return new ExportDefinition[]{CachingStub0.CreateExportDefinition(owner, StandardDictionaryGeneratorStub.d("ContractName", "NationalInstruments.Hmi.Core.Controls.Mapping.IMappingControlProvider", "Metadata", StandardDictionaryGeneratorStub.b("ExportTypeIdentity", "NationalInstruments.Hmi.Core.Controls.Mapping.IMappingControlProvider"
         ), "Accessors", 33555334))};
     }
     /// <summary>Access to 1 export</summary>
-    internal static System.Collections.Generic.IEnumerable<ExportDefinition> ot(System.ComponentModel.Composition.Primitives.ComposablePartDefinition owner)
+    internal static IEnumerable<ExportDefinition> ot(ComposablePartDefinition owner)
     {
         // SupportedModels is an empty string rather than an empty array or null.
         return new ExportDefinition[]{CachingStub0.CreateExportDefinition(owner, StandardDictionaryGeneratorStub.d("ContractName", "NationalInstruments.Shell.IProvideViewModels", "Metadata", StandardDictionaryGeneratorStub.d("SupportedEditorType", "NationalInstruments.Lumberjack.Core.Screen.ScreenEditControl"
@@ -180,7 +180,7 @@ internal static partial class ExportsDefinitions0
         ), "Accessors", 33555339))};
     }
     /// <summary>Access to 1 export</summary>
-    internal static System.Collections.Generic.IEnumerable<ExportDefinition> ou(System.ComponentModel.Composition.Primitives.ComposablePartDefinition owner)
+    internal static IEnumerable<ExportDefinition> ou(ComposablePartDefinition owner)
     {
         // Its Accessors value is lower than its neighbours', so these numbers do not follow the
         // order of the methods.
@@ -188,7 +188,7 @@ internal static partial class ExportsDefinitions0
         ), "Accessors", 33555040))};
     }
     /// <summary>Access to 1 export</summary>
-    internal static System.Collections.Generic.IEnumerable<ExportDefinition> ov(System.ComponentModel.Composition.Primitives.ComposablePartDefinition owner)
+    internal static IEnumerable<ExportDefinition> ov(ComposablePartDefinition owner)
     {
         // ProvidedInterface holds three strings, and the first two are identical comma-joined type
         // lists. The array length must stay 3 to match the initializer. Each string is kept as one
@@ -200,7 +200,7 @@ internal static partial class ExportsDefinitions0
         ), "Accessors", 33555380))};
     }
     /// <summary>Access to 1 export</summary>
-    internal static System.Collections.Generic.IEnumerable<ExportDefinition> ow(System.ComponentModel.Composition.Primitives.ComposablePartDefinition owner)
+    internal static IEnumerable<ExportDefinition> ow(ComposablePartDefinition owner)
     {
         // The namespace string is an XML namespace identifier and is compared as text. It is not
         // fetched.
@@ -210,7 +210,7 @@ internal static partial class ExportsDefinitions0
         ), "MembertType", System.Reflection.MemberTypes.Method, "Accessors", 100672602))};
     }
     /// <summary>Access to 1 export</summary>
-    internal static System.Collections.Generic.IEnumerable<ExportDefinition> ox(System.ComponentModel.Composition.Primitives.ComposablePartDefinition owner)
+    internal static IEnumerable<ExportDefinition> ox(ComposablePartDefinition owner)
     {
         // SupportedDefinitionTypes is a single string here, not an array like the envoy metadata.
         // The three-pair overload is not used because there are only two pairs.
@@ -219,7 +219,7 @@ internal static partial class ExportsDefinitions0
         ), "Accessors", 33555388))};
     }
     /// <summary>Access to 1 export</summary>
-    internal static System.Collections.Generic.IEnumerable<ExportDefinition> oy(System.ComponentModel.Composition.Primitives.ComposablePartDefinition owner)
+    internal static IEnumerable<ExportDefinition> oy(ComposablePartDefinition owner)
     {
         // As with the range service, the first two ProvidedInterface strings are the same
         // comma-joined list. The third entry names the targeted-bind interface.
@@ -230,7 +230,7 @@ internal static partial class ExportsDefinitions0
         ), "Accessors", 33555391))};
     }
     /// <summary>Access to 1 export</summary>
-    internal static System.Collections.Generic.IEnumerable<ExportDefinition> oz(System.ComponentModel.Composition.Primitives.ComposablePartDefinition owner)
+    internal static IEnumerable<ExportDefinition> oz(ComposablePartDefinition owner)
     {
         // Parser export for the AlarmSubsystem element, built the same way as AlarmModel.
         return new ExportDefinition[]{CachingStub0.CreateExportDefinition(owner, StandardDictionaryGeneratorStub.e("ContractName", "NationalInstruments.SourceModel.Persistence.XmlParserFactoryMethod", "Metadata", StandardDictionaryGeneratorStub.d("XmlLocalName", new string[1]{"AlarmSubsystem"}
@@ -239,7 +239,7 @@ internal static partial class ExportsDefinitions0
         ), "MembertType", System.Reflection.MemberTypes.Method, "Accessors", 100672764))};
     }
     /// <summary>Access to 1 export</summary>
-    internal static System.Collections.Generic.IEnumerable<ExportDefinition> pa(System.ComponentModel.Composition.Primitives.ComposablePartDefinition owner)
+    internal static IEnumerable<ExportDefinition> pa(ComposablePartDefinition owner)
     {
         // Same contract and metadata as the earlier batch rule factory. Only the Accessors number
         // tells the two apart, so each number must stay unique to its export.
@@ -248,7 +248,7 @@ internal static partial class ExportsDefinitions0
         ), "Accessors", 33555405))};
     }
     /// <summary>Access to 1 export</summary>
-    internal static System.Collections.Generic.IEnumerable<ExportDefinition> pb(System.ComponentModel.Composition.Primitives.ComposablePartDefinition owner)
+    internal static IEnumerable<ExportDefinition> pb(ComposablePartDefinition owner)
     {
         // The three alarm compiler exports below share one contract. They are told apart only by
         // their Accessors values.
@@ -256,21 +256,21 @@ internal static partial class ExportsDefinitions0
         ), "Accessors", 33555410))};
     }
     /// <summary>Access to 1 export</summary>
-    internal static System.Collections.Generic.IEnumerable<ExportDefinition> pc(System.ComponentModel.Composition.Primitives.ComposablePartDefinition owner)
+    internal static IEnumerable<ExportDefinition> pc(ComposablePartDefinition owner)
     {
         // Second of the three identical alarm compiler exports.
         return new ExportDefinition[]{CachingStub0.CreateExportDefinition(owner, StandardDictionaryGeneratorStub.d("ContractName", "NationalInstruments.Lumberjack.Core.Alarms.IEngineAlarmCompiler", "Metadata", StandardDictionaryGeneratorStub.b("ExportTypeIdentity", "NationalInstruments.Lumberjack.Core.Alarms.IEngineAlarmCompiler"
         ), "Accessors", 33555418))};
     }
     /// <summary>Access to 1 export</summary>
-    internal static System.Collections.Generic.IEnumerable<ExportDefinition> pd(System.ComponentModel.Composition.Primitives.ComposablePartDefinition owner)
+    internal static IEnumerable<ExportDefinition> pd(ComposablePartDefinition owner)
     {
         // Third alarm compiler export, again separated only by Accessors.
         return new ExportDefinition[]{CachingStub0.CreateExportDefinition(owner, StandardDictionaryGeneratorStub.d("ContractName", "NationalInstruments.Lumberjack.Core.Alarms.IEngineAlarmCompiler", "Metadata", StandardDictionaryGeneratorStub.b("ExportTypeIdentity", "NationalInstruments.Lumberjack.Core.Alarms.IEngineAlarmCompiler"
         ), "Accessors", 33555419))};
     }
     /// <summary>Access to 1 export</summary>
-    internal static System.Collections.Generic.IEnumerable<ExportDefinition> pe(System.ComponentModel.Composition.Primitives.ComposablePartDefinition owner)
+    internal static IEnumerable<ExportDefinition> pe(ComposablePartDefinition owner)
     {
         // Empty image paths are stored as empty strings, not null. This window sets
         // VisibleInApplicationMenu, which the data window leaves out. A lookup of that key for the
@@ -292,7 +292,7 @@ internal static partial class ExportsDefinitions0
         }, "Accessors", 33555422))};
     }
     /// <summary>Access to 1 export</summary>
-    internal static System.Collections.Generic.IEnumerable<ExportDefinition> pf(System.ComponentModel.Composition.Primitives.ComposablePartDefinition owner)
+    internal static IEnumerable<ExportDefinition> pf(ComposablePartDefinition owner)
     {
         // The XML element name and the created type's name differ on purpose. Files are matched on
         // the element name in XmlLocalName, so renaming the type must not change that string, or
@@ -303,7 +303,7 @@ internal static partial class ExportsDefinitions0
         ), "MembertType", System.Reflection.MemberTypes.Method, "Accessors", 100673103))};
     }
     /// <summary>Access to 1 export</summary>
-    internal static System.Collections.Generic.IEnumerable<ExportDefinition> pg(System.ComponentModel.Composition.Primitives.ComposablePartDefinition owner)
+    internal static IEnumerable<ExportDefinition> pg(ComposablePartDefinition owner)
     {
         // The element name and namespace are stored as one-element arrays, like the other parser
         // exports.
