@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.ComponentModel.Composition.Primitives;
+using System.Reflection;
 
 /// <summary>Efficient access to lists of exports</summary>
 internal static partial class ExportsDefinitions0
@@ -88,7 +89,7 @@ internal static partial class ExportsDefinitions0
         return new ExportDefinition[]{CachingStub0.CreateExportDefinition(owner, StandardDictionaryGeneratorStub.e("ContractName", "NationalInstruments.SourceModel.Persistence.XmlParserFactoryMethod", "Metadata", StandardDictionaryGeneratorStub.d("XmlLocalName", new string[1]{"ChassisModel"}
             , "XmlNamespace", new string[1]{"http://www.ni.com/Lumberjack.Core"}
             , "ExportTypeIdentity", "NationalInstruments.Lumberjack.Core.HardwareTopology.ChassisModel(NationalInstruments.SourceModel.IElementCreateInfo)"
-        ), "MembertType", System.Reflection.MemberTypes.Method, "Accessors", 100671655))};
+        ), "MembertType", MemberTypes.Method, "Accessors", 100671655))};
     }
     /// <summary>Access to 1 export</summary>
     internal static IEnumerable<ExportDefinition> oj(ComposablePartDefinition owner)
@@ -98,7 +99,7 @@ internal static partial class ExportsDefinitions0
         return new ExportDefinition[]{CachingStub0.CreateExportDefinition(owner, StandardDictionaryGeneratorStub.e("ContractName", "NationalInstruments.SourceModel.Persistence.XmlParserFactoryMethod", "Metadata", StandardDictionaryGeneratorStub.d("XmlLocalName", new string[1]{"ChassisModelOwner"}
             , "XmlNamespace", new string[1]{"http://www.ni.com/Lumberjack.Core"}
             , "ExportTypeIdentity", "NationalInstruments.Lumberjack.Core.HardwareTopology.ChassisModelOwner(NationalInstruments.SourceModel.IElementCreateInfo)"
-        ), "MembertType", System.Reflection.MemberTypes.Method, "Accessors", 100671678))};
+        ), "MembertType", MemberTypes.Method, "Accessors", 100671678))};
     }
     /// <summary>Access to 1 export</summary>
     internal static IEnumerable<ExportDefinition> ok(ComposablePartDefinition owner)
@@ -207,7 +208,7 @@ internal static partial class ExportsDefinitions0
         return new ExportDefinition[]{CachingStub0.CreateExportDefinition(owner, StandardDictionaryGeneratorStub.e("ContractName", "NationalInstruments.SourceModel.Persistence.XmlParserFactoryMethod", "Metadata", StandardDictionaryGeneratorStub.d("XmlLocalName", new string[1]{"AlarmModel"}
             , "XmlNamespace", new string[1]{"http://www.ni.com/Lumberjack.Core"}
             , "ExportTypeIdentity", "NationalInstruments.Lumberjack.Core.Alarms.AlarmModel(NationalInstruments.SourceModel.IElementCreateInfo)"
-        ), "MembertType", System.Reflection.MemberTypes.Method, "Accessors", 100672602))};
+        ), "MembertType", MemberTypes.Method, "Accessors", 100672602))};
     }
     /// <summary>Access to 1 export</summary>
     internal static IEnumerable<ExportDefinition> ox(ComposablePartDefinition owner)
@@ -236,7 +237,7 @@ internal static partial class ExportsDefinitions0
         return new ExportDefinition[]{CachingStub0.CreateExportDefinition(owner, StandardDictionaryGeneratorStub.e("ContractName", "NationalInstruments.SourceModel.Persistence.XmlParserFactoryMethod", "Metadata", StandardDictionaryGeneratorStub.d("XmlLocalName", new string[1]{"AlarmSubsystem"}
             , "XmlNamespace", new string[1]{"http://www.ni.com/Lumberjack.Core"}
             , "ExportTypeIdentity", "NationalInstruments.Lumberjack.Core.Alarms.AlarmSubsystem(NationalInstruments.SourceModel.IElementCreateInfo)"
-        ), "MembertType", System.Reflection.MemberTypes.Method, "Accessors", 100672764))};
+        ), "MembertType", MemberTypes.Method, "Accessors", 100672764))};
     }
     /// <summary>Access to 1 export</summary>
     internal static IEnumerable<ExportDefinition> pa(ComposablePartDefinition owner)
@@ -300,7 +301,7 @@ internal static partial class ExportsDefinitions0
         return new ExportDefinition[]{CachingStub0.CreateExportDefinition(owner, StandardDictionaryGeneratorStub.e("ContractName", "NationalInstruments.SourceModel.Persistence.XmlParserFactoryMethod", "Metadata", StandardDictionaryGeneratorStub.d("XmlLocalName", new string[1]{"SRMPeOutputInfo"}
             , "XmlNamespace", new string[1]{"http://www.ni.com/Lumberjack.Core"}
             , "ExportTypeIdentity", "NationalInstruments.Lumberjack.Core.AddonModel.AddonOutputInfo(NationalInstruments.SourceModel.IElementCreateInfo)"
-        ), "MembertType", System.Reflection.MemberTypes.Method, "Accessors", 100673103))};
+        ), "MembertType", MemberTypes.Method, "Accessors", 100673103))};
     }
     /// <summary>Access to 1 export</summary>
     internal static IEnumerable<ExportDefinition> pg(ComposablePartDefinition owner)
@@ -310,6 +311,6 @@ internal static partial class ExportsDefinitions0
         return new ExportDefinition[]{CachingStub0.CreateExportDefinition(owner, StandardDictionaryGeneratorStub.e("ContractName", "NationalInstruments.SourceModel.Persistence.XmlParserFactoryMethod", "Metadata", StandardDictionaryGeneratorStub.d("XmlLocalName", new string[1]{"SystemResourceMonitorModel"}
             , "XmlNamespace", new string[1]{"http://www.ni.com/Lumberjack.Core"}
             , "ExportTypeIdentity", "NationalInstruments.Lumberjack.Core.AddonModel.SystemResourceMonitorPeModel(NationalInstruments.SourceModel.IElementCreateInfo)"
-        ), "MembertType", System.Reflection.MemberTypes.Method, "Accessors", 100673113))};
+        ), "MembertType", MemberTypes.Method, "Accessors", 100673113))};
     }
 }
