@@ -13,7 +13,7 @@ internal static partial class ExportsDefinitions0
         // The metadata dictionary is sized at 33 to match its 33 entries. Add or remove a key and
         // the capacity should change with it, or the dictionary grows at run time. The enum
         // entries use default(...), which is the enum's zero value.
-        return new ExportDefinition[]{CachingStub0.CreateExportDefinition(owner, StandardDictionaryGeneratorStub.d("ContractName", "NationalInstruments.SourceModel.Envoys.ExportDocumentAndFileTypeKey", "Metadata", new Dictionary<string, object>(33)
+        return new ExportDefinition[]{CachingStub0.CreateExportDefinition(owner, StandardDictionaryGeneratorStub.Create("ContractName", "NationalInstruments.SourceModel.Envoys.ExportDocumentAndFileTypeKey", "Metadata", new Dictionary<string, object>(33)
         {{"Name", "チャンネル仕様"}
             , {"MenuName", "チャンネル仕様"}
             , {"ModelDefinitionType", "NationalInstruments.Lumberjack.Core.ChannelSpecification.ChannelSpecificationDefinition"}
@@ -52,7 +52,7 @@ internal static partial class ExportsDefinitions0
         // BindsToModelDefinitionType names the same definition type as the document export above.
         // It is stored as a full type-name string, so a rename of that type has to be repeated
         // here by hand.
-        return new ExportDefinition[]{CachingStub0.CreateExportDefinition(owner, StandardDictionaryGeneratorStub.d("ContractName", "NationalInstruments.SourceModel.Envoys.IEnvoyServiceFactory", "Metadata", StandardDictionaryGeneratorStub.d("ProvidedInterface", new string[1]{"NationalInstruments.ProjectExplorer.IProjectItemInfo"}
+        return new ExportDefinition[]{CachingStub0.CreateExportDefinition(owner, StandardDictionaryGeneratorStub.Create("ContractName", "NationalInstruments.SourceModel.Envoys.IEnvoyServiceFactory", "Metadata", StandardDictionaryGeneratorStub.Create("ProvidedInterface", new string[1]{"NationalInstruments.ProjectExplorer.IProjectItemInfo"}
             , "BindsToModelDefinitionType", new string[1]{"NationalInstruments.Lumberjack.Core.ChannelSpecification.ChannelSpecificationDefinition"}
             , "ExportTypeIdentity", "NationalInstruments.SourceModel.Envoys.IEnvoyServiceFactory"
         ), "Accessors", 33555238))};
@@ -62,21 +62,21 @@ internal static partial class ExportsDefinitions0
     {
         // This and the next export carry identical metadata. They are separate exports
         // distinguished only by Accessors.
-        return new ExportDefinition[]{CachingStub0.CreateExportDefinition(owner, StandardDictionaryGeneratorStub.d("ContractName", "NationalInstruments.IOTable.IGroupStyleProviderFactory", "Metadata", StandardDictionaryGeneratorStub.b("ExportTypeIdentity", "NationalInstruments.IOTable.IGroupStyleProviderFactory"
+        return new ExportDefinition[]{CachingStub0.CreateExportDefinition(owner, StandardDictionaryGeneratorStub.Create("ContractName", "NationalInstruments.IOTable.IGroupStyleProviderFactory", "Metadata", StandardDictionaryGeneratorStub.Create("ExportTypeIdentity", "NationalInstruments.IOTable.IGroupStyleProviderFactory"
         ), "Accessors", 33555255))};
     }
     /// <summary>Access to 1 export</summary>
     internal static IEnumerable<ExportDefinition> og(ComposablePartDefinition owner)
     {
         // Duplicate of the previous group style provider export, apart from Accessors.
-        return new ExportDefinition[]{CachingStub0.CreateExportDefinition(owner, StandardDictionaryGeneratorStub.d("ContractName", "NationalInstruments.IOTable.IGroupStyleProviderFactory", "Metadata", StandardDictionaryGeneratorStub.b("ExportTypeIdentity", "NationalInstruments.IOTable.IGroupStyleProviderFactory"
+        return new ExportDefinition[]{CachingStub0.CreateExportDefinition(owner, StandardDictionaryGeneratorStub.Create("ContractName", "NationalInstruments.IOTable.IGroupStyleProviderFactory", "Metadata", StandardDictionaryGeneratorStub.Create("ExportTypeIdentity", "NationalInstruments.IOTable.IGroupStyleProviderFactory"
         ), "Accessors", 33555257))};
     }
     /// <summary>Access to 1 export</summary>
     internal static IEnumerable<ExportDefinition> oh(ComposablePartDefinition owner)
     {
         // Exports with only an identity entry use the single-pair overload.
-        return new ExportDefinition[]{CachingStub0.CreateExportDefinition(owner, StandardDictionaryGeneratorStub.d("ContractName", "NationalInstruments.ProjectExplorer.IProjectExplorerInitialization", "Metadata", StandardDictionaryGeneratorStub.b("ExportTypeIdentity", "NationalInstruments.ProjectExplorer.IProjectExplorerInitialization"
+        return new ExportDefinition[]{CachingStub0.CreateExportDefinition(owner, StandardDictionaryGeneratorStub.Create("ContractName", "NationalInstruments.ProjectExplorer.IProjectExplorerInitialization", "Metadata", StandardDictionaryGeneratorStub.Create("ExportTypeIdentity", "NationalInstruments.ProjectExplorer.IProjectExplorerInitialization"
         ), "Accessors", 33555267))};
     }
     /// <summary>Access to 1 export</summary>
@@ -86,7 +86,7 @@ internal static partial class ExportsDefinitions0
         // extra "MembertType" entry. That entry marks the export as coming from a method, matching
         // the method signature in ExportTypeIdentity. The key is spelled exactly as written; the
         // code that reads these definitions sees that string.
-        return new ExportDefinition[]{CachingStub0.CreateExportDefinition(owner, StandardDictionaryGeneratorStub.e("ContractName", "NationalInstruments.SourceModel.Persistence.XmlParserFactoryMethod", "Metadata", StandardDictionaryGeneratorStub.d("XmlLocalName", new string[1]{"ChassisModel"}
+        return new ExportDefinition[]{CachingStub0.CreateExportDefinition(owner, StandardDictionaryGeneratorStub.Create("ContractName", "NationalInstruments.SourceModel.Persistence.XmlParserFactoryMethod", "Metadata", StandardDictionaryGeneratorStub.Create("XmlLocalName", new string[1]{"ChassisModel"}
             , "XmlNamespace", new string[1]{"http://www.ni.com/Lumberjack.Core"}
             , "ExportTypeIdentity", "NationalInstruments.Lumberjack.Core.HardwareTopology.ChassisModel(NationalInstruments.SourceModel.IElementCreateInfo)"
         ), "MembertType", MemberTypes.Method, "Accessors", 100671655))};
@@ -96,7 +96,7 @@ internal static partial class ExportsDefinitions0
     {
         // The parser export for the owner element uses the same namespace as ChassisModel. It
         // differs only in element name and factory method.
-        return new ExportDefinition[]{CachingStub0.CreateExportDefinition(owner, StandardDictionaryGeneratorStub.e("ContractName", "NationalInstruments.SourceModel.Persistence.XmlParserFactoryMethod", "Metadata", StandardDictionaryGeneratorStub.d("XmlLocalName", new string[1]{"ChassisModelOwner"}
+        return new ExportDefinition[]{CachingStub0.CreateExportDefinition(owner, StandardDictionaryGeneratorStub.Create("ContractName", "NationalInstruments.SourceModel.Persistence.XmlParserFactoryMethod", "Metadata", StandardDictionaryGeneratorStub.Create("XmlLocalName", new string[1]{"ChassisModelOwner"}
             , "XmlNamespace", new string[1]{"http://www.ni.com/Lumberjack.Core"}
             , "ExportTypeIdentity", "NationalInstruments.Lumberjack.Core.HardwareTopology.ChassisModelOwner(NationalInstruments.SourceModel.IElementCreateInfo)"
         ), "MembertType", MemberTypes.Method, "Accessors", 100671678))};
@@ -105,7 +105,7 @@ internal static partial class ExportsDefinitions0
     internal static IEnumerable<ExportDefinition> ok(ComposablePartDefinition owner)
     {
         // Single-pair metadata: only ExportTypeIdentity, equal to the contract name.
-        return new ExportDefinition[]{CachingStub0.CreateExportDefinition(owner, StandardDictionaryGeneratorStub.d("ContractName", "NationalInstruments.Lumberjack.Core.EnvoyManagement.IProjectConnectionDecisionOverrideProvider", "Metadata", StandardDictionaryGeneratorStub.b("ExportTypeIdentity", "NationalInstruments.Lumberjack.Core.EnvoyManagement.IProjectConnectionDecisionOverrideProvider"
+        return new ExportDefinition[]{CachingStub0.CreateExportDefinition(owner, StandardDictionaryGeneratorStub.Create("ContractName", "NationalInstruments.Lumberjack.Core.EnvoyManagement.IProjectConnectionDecisionOverrideProvider", "Metadata", StandardDictionaryGeneratorStub.Create("ExportTypeIdentity", "NationalInstruments.Lumberjack.Core.EnvoyManagement.IProjectConnectionDecisionOverrideProvider"
         ), "Accessors", 33555283))};
     }
     /// <summary>Access to 1 export</summary>
@@ -113,14 +113,14 @@ internal static partial class ExportsDefinitions0
     {
         // The contract is a concrete type name rather than an interface; the metadata shape is the
         // same.
-        return new ExportDefinition[]{CachingStub0.CreateExportDefinition(owner, StandardDictionaryGeneratorStub.d("ContractName", "NationalInstruments.Lumberjack.Core.EnvoyManagement.LumberjackProjectLoadStatus", "Metadata", StandardDictionaryGeneratorStub.b("ExportTypeIdentity", "NationalInstruments.Lumberjack.Core.EnvoyManagement.LumberjackProjectLoadStatus"
+        return new ExportDefinition[]{CachingStub0.CreateExportDefinition(owner, StandardDictionaryGeneratorStub.Create("ContractName", "NationalInstruments.Lumberjack.Core.EnvoyManagement.LumberjackProjectLoadStatus", "Metadata", StandardDictionaryGeneratorStub.Create("ExportTypeIdentity", "NationalInstruments.Lumberjack.Core.EnvoyManagement.LumberjackProjectLoadStatus"
         ), "Accessors", 33555287))};
     }
     /// <summary>Access to 1 export</summary>
     internal static IEnumerable<ExportDefinition> om(ComposablePartDefinition owner)
     {
         // Single-entry metadata export for push command content.
-        return new ExportDefinition[]{CachingStub0.CreateExportDefinition(owner, StandardDictionaryGeneratorStub.d("ContractName", "NationalInstruments.Shell.IPushCommandContent", "Metadata", StandardDictionaryGeneratorStub.b("ExportTypeIdentity", "NationalInstruments.Shell.IPushCommandContent"
+        return new ExportDefinition[]{CachingStub0.CreateExportDefinition(owner, StandardDictionaryGeneratorStub.Create("ContractName", "NationalInstruments.Shell.IPushCommandContent", "Metadata", StandardDictionaryGeneratorStub.Create("ExportTypeIdentity", "NationalInstruments.Shell.IPushCommandContent"
         ), "Accessors", 33555288))};
     }
     /// <summary>Access to 1 export</summary>
@@ -128,7 +128,7 @@ internal static partial class ExportsDefinitions0
     {
         // ImmediateBind is stored as a one-element bool array, like the string-array entries. Its
         // type must stay bool[] to match the other service factory exports that carry it.
-        return new ExportDefinition[]{CachingStub0.CreateExportDefinition(owner, StandardDictionaryGeneratorStub.d("ContractName", "NationalInstruments.SourceModel.Envoys.IEnvoyServiceFactory", "Metadata", StandardDictionaryGeneratorStub.d("ProvidedInterface", new string[2]{"NationalInstruments.SourceModel.Envoys.EnvoyService", "NationalInstruments.SourceModel.Envoys.IImmediateBindService"}
+        return new ExportDefinition[]{CachingStub0.CreateExportDefinition(owner, StandardDictionaryGeneratorStub.Create("ContractName", "NationalInstruments.SourceModel.Envoys.IEnvoyServiceFactory", "Metadata", StandardDictionaryGeneratorStub.Create("ProvidedInterface", new string[2]{"NationalInstruments.SourceModel.Envoys.EnvoyService", "NationalInstruments.SourceModel.Envoys.IImmediateBindService"}
             , "ImmediateBind", new bool[1]{true}
             , "ExportTypeIdentity", "NationalInstruments.SourceModel.Envoys.IEnvoyServiceFactory"
         ), "Accessors", 33555290))};
@@ -138,7 +138,7 @@ internal static partial class ExportsDefinitions0
     {
         // Weight is a float here (0.03F), but the tool windows store Weight as a double. Code
         // reading these values has to accept both types.
-        return new ExportDefinition[]{CachingStub0.CreateExportDefinition(owner, StandardDictionaryGeneratorStub.d("ContractName", "NationalInstruments.SourceModel.Envoys.IProjectInitialization", "Metadata", StandardDictionaryGeneratorStub.c("Weight", 0.03F
+        return new ExportDefinition[]{CachingStub0.CreateExportDefinition(owner, StandardDictionaryGeneratorStub.Create("ContractName", "NationalInstruments.SourceModel.Envoys.IProjectInitialization", "Metadata", StandardDictionaryGeneratorStub.Create("Weight", 0.03F
             , "ExportTypeIdentity", "NationalInstruments.SourceModel.Envoys.IProjectInitialization"
         ), "Accessors", 33555292))};
     }
@@ -148,7 +148,7 @@ internal static partial class ExportsDefinitions0
         // The 13 in the constructor matches the 13 metadata entries. The enum members are stored
         // as cast integers, so the stored values are the numbers shown, not member names. Changing
         // the enum's numbering would change what these entries mean.
-        return new ExportDefinition[]{CachingStub0.CreateExportDefinition(owner, StandardDictionaryGeneratorStub.d("ContractName", "NationalInstruments.Shell.IToolWindowType", "Metadata", new Dictionary<string, object>(13)
+        return new ExportDefinition[]{CachingStub0.CreateExportDefinition(owner, StandardDictionaryGeneratorStub.Create("ContractName", "NationalInstruments.Shell.IToolWindowType", "Metadata", new Dictionary<string, object>(13)
         {{"UniqueID", "{698BCB9B-CFE1-4954-BA4E-2B6A87563FBE}"}
             , {"Name", "データ"}
             , {"MenuName", "データ(_D)"}
@@ -168,14 +168,14 @@ internal static partial class ExportsDefinitions0
     internal static IEnumerable<ExportDefinition> os(ComposablePartDefinition owner)
     {
         // Single-entry metadata export for the mapping control provider.
-        return new ExportDefinition[]{CachingStub0.CreateExportDefinition(owner, StandardDictionaryGeneratorStub.d("ContractName", "NationalInstruments.Hmi.Core.Controls.Mapping.IMappingControlProvider", "Metadata", StandardDictionaryGeneratorStub.b("ExportTypeIdentity", "NationalInstruments.Hmi.Core.Controls.Mapping.IMappingControlProvider"
+        return new ExportDefinition[]{CachingStub0.CreateExportDefinition(owner, StandardDictionaryGeneratorStub.Create("ContractName", "NationalInstruments.Hmi.Core.Controls.Mapping.IMappingControlProvider", "Metadata", StandardDictionaryGeneratorStub.Create("ExportTypeIdentity", "NationalInstruments.Hmi.Core.Controls.Mapping.IMappingControlProvider"
         ), "Accessors", 33555334))};
     }
     /// <summary>Access to 1 export</summary>
     internal static IEnumerable<ExportDefinition> ot(ComposablePartDefinition owner)
     {
         // SupportedModels is an empty string rather than an empty array or null.
-        return new ExportDefinition[]{CachingStub0.CreateExportDefinition(owner, StandardDictionaryGeneratorStub.d("ContractName", "NationalInstruments.Shell.IProvideViewModels", "Metadata", StandardDictionaryGeneratorStub.d("SupportedEditorType", "NationalInstruments.Lumberjack.Core.Screen.ScreenEditControl"
+        return new ExportDefinition[]{CachingStub0.CreateExportDefinition(owner, StandardDictionaryGeneratorStub.Create("ContractName", "NationalInstruments.Shell.IProvideViewModels", "Metadata", StandardDictionaryGeneratorStub.Create("SupportedEditorType", "NationalInstruments.Lumberjack.Core.Screen.ScreenEditControl"
             , "SupportedModels", ""
             , "ExportTypeIdentity", "NationalInstruments.Shell.IProvideViewModels"
         ), "Accessors", 33555339))};
@@ -185,7 +185,7 @@ internal static partial class ExportsDefinitions0
     {
         // Its Accessors value is lower than its neighbours', so these numbers do not follow the
         // order of the methods.
-        return new ExportDefinition[]{CachingStub0.CreateExportDefinition(owner, StandardDictionaryGeneratorStub.d("ContractName", "NationalInstruments.Lumberjack.Core.ProcessingElementManagerFramework.IControllerCreator", "Metadata", StandardDictionaryGeneratorStub.b("ExportTypeIdentity", "NationalInstruments.Lumberjack.Core.ProcessingElementManagerFramework.IControllerCreator"
+        return new ExportDefinition[]{CachingStub0.CreateExportDefinition(owner, StandardDictionaryGeneratorStub.Create("ContractName", "NationalInstruments.Lumberjack.Core.ProcessingElementManagerFramework.IControllerCreator", "Metadata", StandardDictionaryGeneratorStub.Create("ExportTypeIdentity", "NationalInstruments.Lumberjack.Core.ProcessingElementManagerFramework.IControllerCreator"
         ), "Accessors", 33555040))};
     }
     /// <summary>Access to 1 export</summary>
@@ -194,7 +194,7 @@ internal static partial class ExportsDefinitions0
         // ProvidedInterface holds three strings, and the first two are identical comma-joined type
         // lists. The array length must stay 3 to match the initializer. Each string is kept as one
         // value and is not split here.
-        return new ExportDefinition[]{CachingStub0.CreateExportDefinition(owner, StandardDictionaryGeneratorStub.d("ContractName", "NationalInstruments.SourceModel.Envoys.IEnvoyServiceFactory", "Metadata", StandardDictionaryGeneratorStub.e("ProvidedInterface", new string[3]{"NationalInstruments.Lumberjack.Core.Alarms.AlarmRangeService,NationalInstruments.SourceModel.IModelObserver,NationalInstruments.SourceModel.Envoys.EnvoyService", "NationalInstruments.Lumberjack.Core.Alarms.AlarmRangeService,NationalInstruments.SourceModel.IModelObserver,NationalInstruments.SourceModel.Envoys.EnvoyService", "NationalInstruments.SourceModel.Envoys.IBindOnTargetedService"}
+        return new ExportDefinition[]{CachingStub0.CreateExportDefinition(owner, StandardDictionaryGeneratorStub.Create("ContractName", "NationalInstruments.SourceModel.Envoys.IEnvoyServiceFactory", "Metadata", StandardDictionaryGeneratorStub.Create("ProvidedInterface", new string[3]{"NationalInstruments.Lumberjack.Core.Alarms.AlarmRangeService,NationalInstruments.SourceModel.IModelObserver,NationalInstruments.SourceModel.Envoys.EnvoyService", "NationalInstruments.Lumberjack.Core.Alarms.AlarmRangeService,NationalInstruments.SourceModel.IModelObserver,NationalInstruments.SourceModel.Envoys.EnvoyService", "NationalInstruments.SourceModel.Envoys.IBindOnTargetedService"}
             , "BindsToModelDefinitionType", new string[1]{"NationalInstruments.Lumberjack.Core.ChannelSpecification.ChannelSpecificationDefinition"}
             , "ImmediateBind", new bool[1]{true}
             , "ExportTypeIdentity", "NationalInstruments.SourceModel.Envoys.IEnvoyServiceFactory"
@@ -205,7 +205,7 @@ internal static partial class ExportsDefinitions0
     {
         // The namespace string is an XML namespace identifier and is compared as text. It is not
         // fetched.
-        return new ExportDefinition[]{CachingStub0.CreateExportDefinition(owner, StandardDictionaryGeneratorStub.e("ContractName", "NationalInstruments.SourceModel.Persistence.XmlParserFactoryMethod", "Metadata", StandardDictionaryGeneratorStub.d("XmlLocalName", new string[1]{"AlarmModel"}
+        return new ExportDefinition[]{CachingStub0.CreateExportDefinition(owner, StandardDictionaryGeneratorStub.Create("ContractName", "NationalInstruments.SourceModel.Persistence.XmlParserFactoryMethod", "Metadata", StandardDictionaryGeneratorStub.Create("XmlLocalName", new string[1]{"AlarmModel"}
             , "XmlNamespace", new string[1]{"http://www.ni.com/Lumberjack.Core"}
             , "ExportTypeIdentity", "NationalInstruments.Lumberjack.Core.Alarms.AlarmModel(NationalInstruments.SourceModel.IElementCreateInfo)"
         ), "MembertType", MemberTypes.Method, "Accessors", 100672602))};
@@ -215,7 +215,7 @@ internal static partial class ExportsDefinitions0
     {
         // SupportedDefinitionTypes is a single string here, not an array like the envoy metadata.
         // The three-pair overload is not used because there are only two pairs.
-        return new ExportDefinition[]{CachingStub0.CreateExportDefinition(owner, StandardDictionaryGeneratorStub.d("ContractName", "NationalInstruments.SourceModel.BatchRuleFactory", "Metadata", StandardDictionaryGeneratorStub.c("SupportedDefinitionTypes", "NationalInstruments.Lumberjack.Core.ChannelSpecification.ChannelSpecificationDefinition"
+        return new ExportDefinition[]{CachingStub0.CreateExportDefinition(owner, StandardDictionaryGeneratorStub.Create("ContractName", "NationalInstruments.SourceModel.BatchRuleFactory", "Metadata", StandardDictionaryGeneratorStub.Create("SupportedDefinitionTypes", "NationalInstruments.Lumberjack.Core.ChannelSpecification.ChannelSpecificationDefinition"
             , "ExportTypeIdentity", "NationalInstruments.SourceModel.BatchRuleFactory"
         ), "Accessors", 33555388))};
     }
@@ -224,7 +224,7 @@ internal static partial class ExportsDefinitions0
     {
         // As with the range service, the first two ProvidedInterface strings are the same
         // comma-joined list. The third entry names the targeted-bind interface.
-        return new ExportDefinition[]{CachingStub0.CreateExportDefinition(owner, StandardDictionaryGeneratorStub.d("ContractName", "NationalInstruments.SourceModel.Envoys.IEnvoyServiceFactory", "Metadata", StandardDictionaryGeneratorStub.e("ProvidedInterface", new string[3]{"NationalInstruments.Lumberjack.Core.Alarms.AlarmRegistrationService,NationalInstruments.Lumberjack.Core.ProcessingElementManagerFramework.ISystemManagerObserver,NationalInstruments.SourceModel.IModelObserver,NationalInstruments.SourceModel.Envoys.EnvoyService", "NationalInstruments.Lumberjack.Core.Alarms.AlarmRegistrationService,NationalInstruments.Lumberjack.Core.ProcessingElementManagerFramework.ISystemManagerObserver,NationalInstruments.SourceModel.IModelObserver,NationalInstruments.SourceModel.Envoys.EnvoyService", "NationalInstruments.SourceModel.Envoys.IBindOnTargetedService"}
+        return new ExportDefinition[]{CachingStub0.CreateExportDefinition(owner, StandardDictionaryGeneratorStub.Create("ContractName", "NationalInstruments.SourceModel.Envoys.IEnvoyServiceFactory", "Metadata", StandardDictionaryGeneratorStub.Create("ProvidedInterface", new string[3]{"NationalInstruments.Lumberjack.Core.Alarms.AlarmRegistrationService,NationalInstruments.Lumberjack.Core.ProcessingElementManagerFramework.ISystemManagerObserver,NationalInstruments.SourceModel.IModelObserver,NationalInstruments.SourceModel.Envoys.EnvoyService", "NationalInstruments.Lumberjack.Core.Alarms.AlarmRegistrationService,NationalInstruments.Lumberjack.Core.ProcessingElementManagerFramework.ISystemManagerObserver,NationalInstruments.SourceModel.IModelObserver,NationalInstruments.SourceModel.Envoys.EnvoyService", "NationalInstruments.SourceModel.Envoys.IBindOnTargetedService"}
             , "BindsToModelDefinitionType", new string[1]{"NationalInstruments.Lumberjack.Core.ChannelSpecification.ChannelSpecificationDefinition"}
             , "ImmediateBind", new bool[1]{true}
             , "ExportTypeIdentity", "NationalInstruments.SourceModel.Envoys.IEnvoyServiceFactory"
@@ -234,7 +234,7 @@ internal static partial class ExportsDefinitions0
     internal static IEnumerable<ExportDefinition> oz(ComposablePartDefinition owner)
     {
         // Parser export for the AlarmSubsystem element, built the same way as AlarmModel.
-        return new ExportDefinition[]{CachingStub0.CreateExportDefinition(owner, StandardDictionaryGeneratorStub.e("ContractName", "NationalInstruments.SourceModel.Persistence.XmlParserFactoryMethod", "Metadata", StandardDictionaryGeneratorStub.d("XmlLocalName", new string[1]{"AlarmSubsystem"}
+        return new ExportDefinition[]{CachingStub0.CreateExportDefinition(owner, StandardDictionaryGeneratorStub.Create("ContractName", "NationalInstruments.SourceModel.Persistence.XmlParserFactoryMethod", "Metadata", StandardDictionaryGeneratorStub.Create("XmlLocalName", new string[1]{"AlarmSubsystem"}
             , "XmlNamespace", new string[1]{"http://www.ni.com/Lumberjack.Core"}
             , "ExportTypeIdentity", "NationalInstruments.Lumberjack.Core.Alarms.AlarmSubsystem(NationalInstruments.SourceModel.IElementCreateInfo)"
         ), "MembertType", MemberTypes.Method, "Accessors", 100672764))};
@@ -244,7 +244,7 @@ internal static partial class ExportsDefinitions0
     {
         // Same contract and metadata as the earlier batch rule factory. Only the Accessors number
         // tells the two apart, so each number must stay unique to its export.
-        return new ExportDefinition[]{CachingStub0.CreateExportDefinition(owner, StandardDictionaryGeneratorStub.d("ContractName", "NationalInstruments.SourceModel.BatchRuleFactory", "Metadata", StandardDictionaryGeneratorStub.c("SupportedDefinitionTypes", "NationalInstruments.Lumberjack.Core.ChannelSpecification.ChannelSpecificationDefinition"
+        return new ExportDefinition[]{CachingStub0.CreateExportDefinition(owner, StandardDictionaryGeneratorStub.Create("ContractName", "NationalInstruments.SourceModel.BatchRuleFactory", "Metadata", StandardDictionaryGeneratorStub.Create("SupportedDefinitionTypes", "NationalInstruments.Lumberjack.Core.ChannelSpecification.ChannelSpecificationDefinition"
             , "ExportTypeIdentity", "NationalInstruments.SourceModel.BatchRuleFactory"
         ), "Accessors", 33555405))};
     }
@@ -253,21 +253,21 @@ internal static partial class ExportsDefinitions0
     {
         // The three alarm compiler exports below share one contract. They are told apart only by
         // their Accessors values.
-        return new ExportDefinition[]{CachingStub0.CreateExportDefinition(owner, StandardDictionaryGeneratorStub.d("ContractName", "NationalInstruments.Lumberjack.Core.Alarms.IEngineAlarmCompiler", "Metadata", StandardDictionaryGeneratorStub.b("ExportTypeIdentity", "NationalInstruments.Lumberjack.Core.Alarms.IEngineAlarmCompiler"
+        return new ExportDefinition[]{CachingStub0.CreateExportDefinition(owner, StandardDictionaryGeneratorStub.Create("ContractName", "NationalInstruments.Lumberjack.Core.Alarms.IEngineAlarmCompiler", "Metadata", StandardDictionaryGeneratorStub.Create("ExportTypeIdentity", "NationalInstruments.Lumberjack.Core.Alarms.IEngineAlarmCompiler"
         ), "Accessors", 33555410))};
     }
     /// <summary>Access to 1 export</summary>
     internal static IEnumerable<ExportDefinition> pc(ComposablePartDefinition owner)
     {
         // Second of the three identical alarm compiler exports.
-        return new ExportDefinition[]{CachingStub0.CreateExportDefinition(owner, StandardDictionaryGeneratorStub.d("ContractName", "NationalInstruments.Lumberjack.Core.Alarms.IEngineAlarmCompiler", "Metadata", StandardDictionaryGeneratorStub.b("ExportTypeIdentity", "NationalInstruments.Lumberjack.Core.Alarms.IEngineAlarmCompiler"
+        return new ExportDefinition[]{CachingStub0.CreateExportDefinition(owner, StandardDictionaryGeneratorStub.Create("ContractName", "NationalInstruments.Lumberjack.Core.Alarms.IEngineAlarmCompiler", "Metadata", StandardDictionaryGeneratorStub.Create("ExportTypeIdentity", "NationalInstruments.Lumberjack.Core.Alarms.IEngineAlarmCompiler"
         ), "Accessors", 33555418))};
     }
     /// <summary>Access to 1 export</summary>
     internal static IEnumerable<ExportDefinition> pd(ComposablePartDefinition owner)
     {
         // Third alarm compiler export, again separated only by Accessors.
-        return new ExportDefinition[]{CachingStub0.CreateExportDefinition(owner, StandardDictionaryGeneratorStub.d("ContractName", "NationalInstruments.Lumberjack.Core.Alarms.IEngineAlarmCompiler", "Metadata", StandardDictionaryGeneratorStub.b("ExportTypeIdentity", "NationalInstruments.Lumberjack.Core.Alarms.IEngineAlarmCompiler"
+        return new ExportDefinition[]{CachingStub0.CreateExportDefinition(owner, StandardDictionaryGeneratorStub.Create("ContractName", "NationalInstruments.Lumberjack.Core.Alarms.IEngineAlarmCompiler", "Metadata", StandardDictionaryGeneratorStub.Create("ExportTypeIdentity", "NationalInstruments.Lumberjack.Core.Alarms.IEngineAlarmCompiler"
         ), "Accessors", 33555419))};
     }
     /// <summary>Access to 1 export</summary>
@@ -276,7 +276,7 @@ internal static partial class ExportsDefinitions0
         // Empty image paths are stored as empty strings, not null. This window sets
         // VisibleInApplicationMenu, which the data window leaves out. A lookup of that key for the
         // other window finds nothing.
-        return new ExportDefinition[]{CachingStub0.CreateExportDefinition(owner, StandardDictionaryGeneratorStub.d("ContractName", "NationalInstruments.Shell.IToolWindowType", "Metadata", new Dictionary<string, object>(13)
+        return new ExportDefinition[]{CachingStub0.CreateExportDefinition(owner, StandardDictionaryGeneratorStub.Create("ContractName", "NationalInstruments.Shell.IToolWindowType", "Metadata", new Dictionary<string, object>(13)
         {{"UniqueID", "{588D41F5-0C06-4273-B416-323FC82D5C93}"}
             , {"Name", "アラーム履歴"}
             , {"MenuName", "アラーム履歴(_A)"}
@@ -298,7 +298,7 @@ internal static partial class ExportsDefinitions0
         // The XML element name and the created type's name differ on purpose. Files are matched on
         // the element name in XmlLocalName, so renaming the type must not change that string, or
         // saved files with this element stop parsing.
-        return new ExportDefinition[]{CachingStub0.CreateExportDefinition(owner, StandardDictionaryGeneratorStub.e("ContractName", "NationalInstruments.SourceModel.Persistence.XmlParserFactoryMethod", "Metadata", StandardDictionaryGeneratorStub.d("XmlLocalName", new string[1]{"SRMPeOutputInfo"}
+        return new ExportDefinition[]{CachingStub0.CreateExportDefinition(owner, StandardDictionaryGeneratorStub.Create("ContractName", "NationalInstruments.SourceModel.Persistence.XmlParserFactoryMethod", "Metadata", StandardDictionaryGeneratorStub.Create("XmlLocalName", new string[1]{"SRMPeOutputInfo"}
             , "XmlNamespace", new string[1]{"http://www.ni.com/Lumberjack.Core"}
             , "ExportTypeIdentity", "NationalInstruments.Lumberjack.Core.AddonModel.AddonOutputInfo(NationalInstruments.SourceModel.IElementCreateInfo)"
         ), "MembertType", MemberTypes.Method, "Accessors", 100673103))};
@@ -308,7 +308,7 @@ internal static partial class ExportsDefinitions0
     {
         // The element name and namespace are stored as one-element arrays, like the other parser
         // exports.
-        return new ExportDefinition[]{CachingStub0.CreateExportDefinition(owner, StandardDictionaryGeneratorStub.e("ContractName", "NationalInstruments.SourceModel.Persistence.XmlParserFactoryMethod", "Metadata", StandardDictionaryGeneratorStub.d("XmlLocalName", new string[1]{"SystemResourceMonitorModel"}
+        return new ExportDefinition[]{CachingStub0.CreateExportDefinition(owner, StandardDictionaryGeneratorStub.Create("ContractName", "NationalInstruments.SourceModel.Persistence.XmlParserFactoryMethod", "Metadata", StandardDictionaryGeneratorStub.Create("XmlLocalName", new string[1]{"SystemResourceMonitorModel"}
             , "XmlNamespace", new string[1]{"http://www.ni.com/Lumberjack.Core"}
             , "ExportTypeIdentity", "NationalInstruments.Lumberjack.Core.AddonModel.SystemResourceMonitorPeModel(NationalInstruments.SourceModel.IElementCreateInfo)"
         ), "MembertType", MemberTypes.Method, "Accessors", 100673113))};

@@ -56,8 +56,8 @@ public class ExportsTests
     public void ExportingMemberResolvesFromTokenInThePartTypesModule()
     {
         MethodInfo method = typeof(BindingTarget).GetMethod("Create");
-        ExportDefinition typeExport = ExportOfBindingTarget(StandardDictionaryGeneratorStub.d("ContractName", "type", "Metadata", new Dictionary<string, object>(), "Accessors", typeof(BindingTarget).MetadataToken));
-        ExportDefinition methodExport = ExportOfBindingTarget(StandardDictionaryGeneratorStub.e("ContractName", "method", "Metadata", new Dictionary<string, object>(), "MembertType", MemberTypes.Method, "Accessors", method.MetadataToken));
+        ExportDefinition typeExport = ExportOfBindingTarget(StandardDictionaryGeneratorStub.Create("ContractName", "type", "Metadata", new Dictionary<string, object>(), "Accessors", typeof(BindingTarget).MetadataToken));
+        ExportDefinition methodExport = ExportOfBindingTarget(StandardDictionaryGeneratorStub.Create("ContractName", "method", "Metadata", new Dictionary<string, object>(), "MembertType", MemberTypes.Method, "Accessors", method.MetadataToken));
         Assert.Same(typeof(BindingTarget), ReflectionModelServices.GetExportingMember(typeExport).GetAccessors().Single());
         Assert.Equal(MemberTypes.Method, ReflectionModelServices.GetExportingMember(methodExport).MemberType);
         Assert.Equal(method, ReflectionModelServices.GetExportingMember(methodExport).GetAccessors().Single());
